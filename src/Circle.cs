@@ -130,12 +130,11 @@ namespace SharpMap.Geometries
     }
 
     /// <summary>
-    /// Comes from the base class and not from Id, so equal circles are not promised equal hash
-    /// codes in hashed collections.
+    /// Comes from Id, as equality does; a null Id gives 0.
     /// </summary>
     public override int GetHashCode()
     {
-      return base.GetHashCode();
+      return Id == null ? 0 : Id.GetHashCode();
     }
 
     public override Geometry Intersection(Geometry geom)
