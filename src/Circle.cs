@@ -106,7 +106,7 @@ namespace SharpMap.Geometries
       {
         return false;
       }
-      return Equals((Geometry)((Circle)obj));
+      return Equals((Geometry)obj);
     }
 
     public override bool Equals(Geometry other)
