@@ -64,11 +64,9 @@ namespace SharpMap.Geometries
         {
           if (value == null)
           {
-            // Clearing to null empties the collection held before; if it was already null this
-            // throws before the base vertices are replaced.
+            // Clearing to null empties the base vertices; the collection held before is left as the
+            // caller has it.
             base.Vertices.Clear();
-            _custVertices.Clear();
-            base.Vertices = null;
           }
           else
           {

@@ -27,8 +27,8 @@ namespace CustGeometries.Tests
         p => Assert.Equal((1.0, 2.0), (p.X, p.Y)),
         p => Assert.Equal((3.0, 4.0), (p.X, p.Y)));
       line.CustVertices = null;
-      Assert.Empty(points);
-      Assert.Null(line.Vertices);
+      Assert.Equal(2, points.Count);
+      Assert.Empty(line.Vertices);
       Assert.True(line.Equals(new CustLineString("l")));
       Assert.False(line.Equals(new CustLineString("m")));
     }
